@@ -3,23 +3,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 
-using Ice.Lib.BusComp;
-using Ice.Lib.BusComp.MethodTimingDebugger;
-using Ice.Lib.BusComp.MethodTimingDebugger.Extensions;
-using Ice.Lib.ExceptionManager;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
-using Ice.Lib.Refreshing;
-using Ice.Lib.StateCache.Extensions;
-using Ice.Lib.StateCache;
-using Ice.Lib.ExtendedProps;
 
 using Ice.Lib;
 using Ice.UI.FormFunctions;
 using System.IO.Compression;
-using Ice.Lib.Viewers;
-using Ice.Lib.Customization;
-using Ice.Lib.Framework.FinderWidget;
 using Ice.Lib.Report;
 using Ice.Common;
 using System.Collections.Generic;
@@ -783,7 +772,7 @@ namespace Erp.UI.Proc.SetPOTotalAndTaxDefaults
                     // Set it to make the the appbox work correctly.                        
                     using (trans.PushDisposableStatusText(EpiString.GetString("Submitting"), true))
                     {
-                        trans.RunDirect("Generate");
+                        trans.RunDirect();
                     }
                     // show that the submit process is running
                     trans.PushDisposableStatusText(EpiString.GetString("SubmitProcess"), true);
