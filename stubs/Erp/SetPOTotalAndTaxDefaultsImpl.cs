@@ -82,7 +82,7 @@ namespace Erp.Proxy.Proc
             string key = AgentTaskKey(agentID, agentSchedNum, agentTaskNum);
             DataRow task = FindTask(ReadData(), key);
             if (task == null)
-                throw new BusinessObjectException("There is no task " + key + ".");
+                throw new BusinessObjectException("No task is stored under " + key + ".");
             SetPOTotalAndTaxDefaultsDataSet ds = GetNewParameters();
             CopyParameters(task, ds);
             return ds;
