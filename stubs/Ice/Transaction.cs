@@ -24,7 +24,7 @@ namespace Ice.Lib.Framework
 
         public DataView dataView { get; set; }
         public int Row { get { return dataView != null && dataView.Count > 0 ? 0 : -1; } }
-        public int Column { get; set; }
+        public int Column { get; }
 
         internal void Bind(IEpiBoundControl control, string column)
         {
@@ -170,7 +170,6 @@ namespace Ice.Lib.Framework
         public void Delete()
         {
             adapterClearDataSets();
-            RefreshParameters();
         }
 
         private void RefreshParameters()

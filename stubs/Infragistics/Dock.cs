@@ -14,7 +14,6 @@ namespace Infragistics.Win.UltraWinDock
     public class DockablePaneBase
     {
         public Size Size { get; set; }
-        public string Text { get; set; }
     }
 
     public class DockableControlPane : DockablePaneBase

@@ -116,7 +116,6 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         public string Key { get; }
-        public string Text { get; set; }
         public bool Visible { get; set; } = true;
         public int DockedColumn { get; set; }
         public int DockedRow { get; set; }
