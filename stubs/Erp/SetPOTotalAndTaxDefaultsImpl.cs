@@ -84,7 +84,7 @@ namespace Erp.Proxy.Proc
             if (task == null)
                 throw new BusinessObjectException("No task is stored under " + key + ".");
             SetPOTotalAndTaxDefaultsDataSet ds = GetNewParameters();
-            CopyParameters(task, ds);
+            CopyParameters(task, ds.SetPOTotalAndTaxDefaultsParam.Rows[0]);
             return ds;
         }
 
@@ -99,25 +99,24 @@ namespace Erp.Proxy.Proc
         {
             DataRow task = FindTask(ReadData(), ProcessTaskKey(ds.SetPOTotalAndTaxDefaultsParam.Rows[0]));
             if (task != null)
-                CopyParameters(task, ds);
+                CopyParameters(task, ds.SetPOTotalAndTaxDefaultsParam.Rows[0]);
         }
 
         private void StoreTask(SetPOTotalAndTaxDefaultsDataSet ds, string key, string programName)
         {
             DataSet data = ReadData();
             DataRow task = FindTask(data, key) ?? data.Tables["StoredTask"].Rows.Add();
-            foreach (DataColumn column in ds.SetPOTotalAndTaxDefaultsParam.Columns)
-                task[column.ColumnName] = ds.SetPOTotalAndTaxDefaultsParam.Rows[0][column];
+            CopyParameters(ds.SetPOTotalAndTaxDefaultsParam.Rows[0], task);
             task["TaskKey"] = key;
             task["ProgramName"] = programName;
             data.WriteXml(dataFile, XmlWriteMode.WriteSchema);
         }
 
-        private static void CopyParameters(DataRow task, SetPOTotalAndTaxDefaultsDataSet ds)
+        /// <summary>Copies the parameter columns between a parameter row and a stored task, either way.</summary>
+        private static void CopyParameters(DataRow from, DataRow to)
         {
-            DataRow param = ds.SetPOTotalAndTaxDefaultsParam.Rows[0];
-            foreach (DataColumn column in ds.SetPOTotalAndTaxDefaultsParam.Columns)
-                param[column] = task[column.ColumnName];
+            foreach (DataColumn column in from.Table.Columns.Cast<DataColumn>().Where(column => to.Table.Columns.Contains(column.ColumnName)))
+                to[column.ColumnName] = from[column];
         }
 
         private static DataRow FindTask(DataSet data, string key)
