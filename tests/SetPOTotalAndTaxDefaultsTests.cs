@@ -110,6 +110,27 @@ namespace Erp.UIProc.SetPOTotalAndTaxDefaults.Tests
         }
 
         [Fact]
+        public void EditToolsCutCopyAndPasteTheFocusedDateField()
+        {
+            Form form = Start();
+            EpiDateTimeEditor fromDate = Find<EpiDateTimeEditor>(form, "dtFromOrderDate"), toDate = Find<EpiDateTimeEditor>(form, "dtToOrderDate");
+            fromDate.Text = Date(2026, 3, 10);
+            form.ActiveControl = fromDate;
+            fromDate.SelectAll();
+
+            ClickToolbar(form, "CopyTool");
+            form.ActiveControl = toDate;
+            Tools(form, "PasteTool").OfType<ToolStripMenuItem>().Single().PerformClick();
+            Assert.Equal(Date(2026, 3, 10), toDate.Text);
+
+            form.ActiveControl = fromDate;
+            fromDate.SelectAll();
+            ClickToolbar(form, "CutTool");
+            Assert.Equal("", fromDate.Text);
+            form.Close();
+        }
+
+        [Fact]
         public void BOConnectRefusesASenderWithoutSession()
         {
             string invalidSender = EpiString.GetString("invalidSender");

@@ -1,7 +1,7 @@
 // Stand-in for the ERP client framework's form and panel (Ice.Lib.Framework): on load the form binds
 // each control's EpiBinding ("View.Column") to the transaction's view, offers the ProcessTool when it is
 // launched for a process task, then runs SetDisplay and OnFormLoaded; tool clicks reach OnClickMiscTool,
-// Exit closes the form, and an error on the way is shown in an ExceptionBox while the form stays open.
+// Exit closes the form, Cut, Copy and Paste act on the focused text field, and an error on the way is shown in an ExceptionBox while the form stays open.
 using System;
 using System.Windows.Forms;
 using Ice.Lib.Searches;
@@ -80,6 +80,8 @@ namespace Ice.Lib.Framework
             {
                 if (key == "ExitTool")
                     Close();
+                else if (key == "CutTool" || key == "CopyTool" || key == "PasteTool")
+                    EditFocusedText(key);
                 else
                     OnClickMiscTool(key);
             }
@@ -87,6 +89,23 @@ namespace Ice.Lib.Framework
             {
                 ExceptionBox.Show(ex);
             }
+        }
+
+        /// <summary>Cuts, copies or pastes in the text field that has the focus, if any.</summary>
+        private void EditFocusedText(string key)
+        {
+            Control control = ActiveControl;
+            while (control is IContainerControl && ((IContainerControl)control).ActiveControl != null)
+                control = ((IContainerControl)control).ActiveControl;
+            TextBoxBase text = control as TextBoxBase;
+            if (text == null)
+                return;
+            if (key == "CutTool")
+                text.Cut();
+            else if (key == "CopyTool")
+                text.Copy();
+            else
+                text.Paste();
         }
 
         protected virtual void SetDisplay() { }
