@@ -198,6 +198,9 @@ namespace Erp.UIProc.SetPOTotalAndTaxDefaults.Tests
             param["ToOrderDate"] = new DateTime(2026, 2, 28);
             param["SetTaxDefaults"] = true;
             adapter.SubmitToAgent("SystemTaskAgent", 1, 7);
+            adapter.clearData();
+            adapter.GetParamsFromAgent("SystemTaskAgent", 1, 7);
+            Assert.Equal(new DateTime(2026, 2, 28), adapter.ReportData.SetPOTotalAndTaxDefaultsParam.Rows[0]["ToOrderDate"]);
 
             Form form = Start(new ReportArgs { agentID = "SystemTaskAgent", angetSchedNum = 1, agentTaskNum = 7 });
 

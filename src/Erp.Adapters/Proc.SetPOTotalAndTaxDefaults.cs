@@ -148,7 +148,7 @@ namespace Erp.Adapters
             try
             {
                 tmpDataSet = this.processBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
-                if (this.processData.SetPOTotalAndTaxDefaultsParam.Count > 0)
+                if (tmpDataSet.SetPOTotalAndTaxDefaultsParam.Count > 0)
                 {
                     this.processData.Clear();
                     this.processData.Merge(tmpDataSet, false, System.Data.MissingSchemaAction.Ignore);
