@@ -36,13 +36,13 @@ public class Transaction : Ice.Lib.Framework.EpiProcedureTrans {
         this.adapter.RunDirect();
     }
 
-    protected override void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum) {
+    protected override void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum) {
         preSubmit();
-        this.adapter.SubmitToAgent(agentID, angetSchedNum, agentTaskNum);
+        this.adapter.SubmitToAgent(agentID, agentSchedNum, agentTaskNum);
     }
 
-    protected override void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum) {
-        this.adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+    protected override void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum) {
+        this.adapter.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
     }
 
     protected override void adapterClearDataSets() {
