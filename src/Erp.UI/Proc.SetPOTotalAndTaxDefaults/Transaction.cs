@@ -60,8 +60,7 @@ public class Transaction : Ice.Lib.Framework.EpiProcedureTrans {
     }
 
     protected override bool adapterGetNewParameters() {
-        bool success = true;
-        success = this.adapter.GetNewParameters();
+        bool success = this.adapter.GetNewParameters();
         this.ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, this.ReportParmsView.Row, Ice.Lib.Framework.EpiTransaction.NotifyType.Initialize));
         return (success);
     }
