@@ -65,7 +65,6 @@ namespace Erp.UI.Proc.SetPOTotalAndTaxDefaults
 				try
 				{
 					this.Load -= new System.EventHandler(this.ReportForm_Load);
-					this.Load -= new System.EventHandler(this.ReportForm_Load);
 				}
 				catch
 				{
